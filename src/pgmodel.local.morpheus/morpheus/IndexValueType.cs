@@ -1,0 +1,9 @@
+namespace com.galnotia.sw.model.local.morpheus {
+
+    public enum IndexValueType {
+        STRING,
+        NUMBER,
+        DATETIME
+    }
+
+}

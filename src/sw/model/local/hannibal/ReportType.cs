@@ -1,0 +1,7 @@
+namespace com.galnotia.sw.model.local.hannibal
+{
+	public enum ReportType
+	{
+		XML, OBJECT, ADO
+	}
+}
