@@ -6,7 +6,7 @@ namespace com.galnotia.sw.model.local.morpheus
 	{
 		public Morpheus() : base()
 		{
-			this.Id = System.Guid.Parse("{12016BD1-2E88-4D2A-BB8E-317385C98CF0}");
+			this.Id = SystemId;
 		}
 
 		#region Static Properties
