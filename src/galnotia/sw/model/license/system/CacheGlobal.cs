@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.galnotia.sw.model.license.system;
 
 namespace com.galnotia.sw.model.license.system
 {

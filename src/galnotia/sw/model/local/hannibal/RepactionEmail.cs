@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 namespace com.galnotia.sw.model.local.hannibal
 {
-	using System;
-
 	public class RepactionEmail : RepactionBase
 	{
 		#region Properties
